@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Windows.Forms;
+using OrdersSys.help;
+using OrdersSys.Model;
+using System.ComponentModel;
+using client;
+
+namespace OrdersSys
+{
+    public partial class DownSetting : Form
+    {
+        /// <summary>
+        /// IsBusy guards against starting a second download while one is running.
+        /// </summary>
+        private bool IsBusy = false;
+        private ParameterizedThreadStart setShop = null;
+        private Dictionary<string, Dictionary<string, string>> dicAllShop = new Dictionary<string, Dictionary<string, string>>();
+        public DownSetting.ExecuteChangedHandler IsExecuteRefreshTreeview;
+        private Button btnClose;
+        private Label label1;
+        private Label label2;
+        private Button btnSetShop;
+        private DateTimePicker dtpStart;
+        private DateTimePicker dtpEnd;
+        private CheckedListBox checkedListBox2;
+        private ComboBox comboBox1;
+        private Label label3;
+        private Label label4;
+        private CheckedListBox checkedListBox1;
+        private ProgressBar progressBar1;
+        private System.Windows.Forms.Timer timer1;
+        private Label label5;
+        private Label label6;
+        private CheckBox chkErossMail;
+        private Label label7;
+        /// <summary>
+        /// Marketplace clients, created when a download starts.
+        /// </summary>
+        private newsmt mt = null;
+
+        private dhgate dh = null;
+        private IContainer components = null;
+        
+		private List<Thread> lThread = new List<Thread>();
+
+		/// <summary>
+		/// yesNumber and noNumber count shops that succeeded or failed.
+		/// </summary>
+		private int yesNumber = 0;
+
+		private int noNumber = 0;
+
+		/// <summary>
+		/// Maps each worker thread object to its shop name for reporting.
+		/// </summary>
+		private Dictionary<object, string> dicThreadName = new Dictionary<object, string>();
+
+		/// <summary>
+		/// Collects a message per shop that stopped.
+		/// </summary>
+		private Dictionary<string, string> dicQuitInfo = new Dictionary<string, string>();
+
+		private Dictionary<string, string> dicAllDownStutus = null;
+
+		private Dictionary<string, string> dict = null;
+
+        public DownSetting()
+        {
+            InitializeComponent();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Applies settings to the shops checked in the first list.
+        /// </summary>
+        private void btnSetShop_Click(object sender, EventArgs e)
+        {
+            ErossSetShop(checkedListBox1);
+        }
+    }
+   
+
+}

@@ -1,0 +1,12 @@
+namespace OrdersSys
+{
+    /// <summary>
+    /// Data access for orders.
+    /// </summary>
+    public class OrdersDao
+    {
+        public OrdersDao()
+        {
+        }
+    }
+}
