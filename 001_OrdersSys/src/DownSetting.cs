@@ -17,6 +17,8 @@ namespace OrdersSys
         private bool IsBusy = false;
         private ParameterizedThreadStart setShop = null;
         private Dictionary<string, Dictionary<string, string>> dicAllShop = new Dictionary<string, Dictionary<string, string>>();
+        public delegate void ExecuteChangedHandler();
+
         public DownSetting.ExecuteChangedHandler IsExecuteRefreshTreeview;
         private Button btnClose;
         private Label label1;
@@ -69,6 +71,10 @@ namespace OrdersSys
         public DownSetting()
         {
             InitializeComponent();
+            foreach (string shopName in FormMain.ShopInfo.Keys)
+            {
+                checkedListBox1.Items.Add(shopName);
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -82,6 +88,22 @@ namespace OrdersSys
         private void btnSetShop_Click(object sender, EventArgs e)
         {
             ErossSetShop(checkedListBox1);
+        }
+
+        /// <summary>
+        /// Each checked shop is set with its details and the date range from dtpStart to dtpEnd.
+        /// </summary>
+        private void ErossSetShop(CheckedListBox shopList)
+        {
+            dicAllShop.Clear();
+            foreach (object item in shopList.CheckedItems)
+            {
+                Dictionary<string, string> shop = new Dictionary<string, string>(FormMain.ShopInfo[item.ToString()]);
+                shop["StartTime"] = dtpStart.Value.ToString("yyyy-MM-dd");
+                shop["EndTime"] = dtpEnd.Value.ToString("yyyy-MM-dd");
+                dicAllShop[item.ToString()] = shop;
+            }
+            label7.Text = string.Format("已设置 {0} 个店铺", dicAllShop.Count);
         }
     }
    

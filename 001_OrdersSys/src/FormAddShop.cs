@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using My.Json;
-using My.Json.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using OrdersSys.help;
 using System.ComponentModel;
 
@@ -13,6 +13,8 @@ namespace OrdersSys
         /// Shop data access shared by this form's handlers.
         /// </summary>
         help.shopDao shopdao = new OrdersSys.help.shopDao();
+        public delegate void ExecuteChangedHandler();
+
         /// <summary>
         /// Set by the opening form to refresh its tree view after shops change.
         /// </summary>

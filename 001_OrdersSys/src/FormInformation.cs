@@ -1,8 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.IO;
+using NewOrdersBase;
 using OrdersSys.help;
-using My.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace OrdersSys
 {
@@ -33,10 +35,41 @@ namespace OrdersSys
         private TextBox textBox9;
         private Label label9;
         private IContainer components = null;
+        /// <summary>
+        /// The nine details are kept in Information.json beside the data store, under these keys,
+        /// in the order of textBox1 to textBox9.
+        /// </summary>
+        private static readonly string infoFile = Path.Combine(Path.GetDirectoryName(SQLiteHelper.DbPath), "Information.json");
+        private static readonly string[] infoKeys = { "ContactName", "CompanyName", "Address", "City", "State", "Country", "Zip", "Phone", "Mobile" };
 
         public FormInformation()
         {
             InitializeComponent();
+            if (File.Exists(infoFile))
+            {
+                JObject jo = JObject.Parse(File.ReadAllText(infoFile));
+                TextBox[] boxes = InfoBoxes();
+                for (int i = 0; i < infoKeys.Length; i++)
+                {
+                    boxes[i].Text = (string)jo[infoKeys[i]];
+                }
+            }
+        }
+
+        private TextBox[] InfoBoxes()
+        {
+            return new TextBox[] { textBox1, textBox2, textBox3, textBox4, textBox5, textBox6, textBox7, textBox8, textBox9 };
+        }
+
+        private void ChangeInfomation()
+        {
+            JObject jo = new JObject();
+            TextBox[] boxes = InfoBoxes();
+            for (int i = 0; i < infoKeys.Length; i++)
+            {
+                jo[infoKeys[i]] = boxes[i].Text;
+            }
+            File.WriteAllText(infoFile, jo.ToString());
         }
         /// <summary>
         /// Saving goes through ChangeInfomation.

@@ -2,8 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO.Compression;
+using Mono.Data.Sqlite;
 using System.Windows.Forms;
-using My.Json.Linq;
+using Newtonsoft.Json.Linq;
 using NewOrdersBase;
 using OrdersSys.help;
 using OrdersSys.Model;
@@ -129,6 +130,26 @@ namespace OrdersSys
 		    OrdersSys.help.shopDao shopDaocs = new help.shopDao();
             shopDaocs.GetRefShopInfo(shopDaocs.getAllShop());
             SetShopName();
+            RefreshGrid();
+        }
+
+        private static void InitializeStatics()
+        {
+            ShopInfo = new Dictionary<string, Dictionary<string, string>>();
+            allCooik = new Dictionary<string, Model.myCook>();
+            getCurrent = "";
+        }
+
+        /// <summary>
+        /// The shop list shows the names of the shops in ShopInfo.
+        /// </summary>
+        private void SetShopName()
+        {
+            cmbShopName.Items.Clear();
+            foreach (string shopName in ShopInfo.Keys)
+            {
+                cmbShopName.Items.Add(shopName);
+            }
         }
 
         private void OpUrl(string strurl)
@@ -139,6 +160,19 @@ namespace OrdersSys
         /// <summary>
         /// Double-click, single-click and the menu item all share one show or hide handler.
         /// </summary>
+        private void tsmShow_Close_Click(object sender, EventArgs e)
+        {
+            if (Visible)
+            {
+                Hide();
+            }
+            else
+            {
+                Show();
+                Activate();
+            }
+        }
+
         private void notifyIcon1_DoubleClick(object sender, EventArgs e)
         {
             tsmShow_Close_Click(sender, e);
@@ -176,6 +210,59 @@ namespace OrdersSys
         private void RefreshGrid()
         {
             BindOrders();
+        }
+
+        /// <summary>
+        /// Shows page pageIndex of the orders that match strWhere, pageSize rows a page, and
+        /// counts all that match into rowCount.
+        /// </summary>
+        private void BindOrders()
+        {
+            dataGridView1.DataSource = SQLiteHelper.ExecuteDataTable(strSql + strWhere + " LIMIT @pageSize OFFSET @start",
+                new SqliteParameter("@pageSize", pageSize), new SqliteParameter("@start", pageIndex * pageSize));
+            rowCount = Convert.ToInt32(SQLiteHelper.ExecuteScalar("SELECT COUNT(*) FROM Orders " + strWhere));
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            FormAddShop form = new FormAddShop();
+            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ShowDialog(this);
+        }
+
+        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            DownSetting form = new DownSetting();
+            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ShowDialog(this);
+        }
+
+        private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            FormTrack form = new FormTrack();
+            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ShowDialog(this);
+        }
+
+        private void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new FormInformation().ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Opens the order selected in the grid for editing.
+        /// </summary>
+        private void btnShowMod_Click(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
+            FormOrdersUpdate form = new FormOrdersUpdate();
+            form.siteid = dataGridView1.CurrentRow.Cells["SiteId"].Value.ToString();
+            form.ordersid = dataGridView1.CurrentRow.Cells["OrdersId"].Value.ToString();
+            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ShowDialog(this);
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using My.Json.Linq;
+using Newtonsoft.Json.Linq;
 using OrdersSys.help;
 using OrdersSys.Model;
 
@@ -32,6 +32,8 @@ namespace OrdersSys
         private Label label10;
         private Button btnClose;
         private Label label11;
+        public delegate void ExecuteChangedHandler();
+
         /// <summary>
         /// Set by the caller to be notified so its tree view can be refreshed.
         /// </summary>

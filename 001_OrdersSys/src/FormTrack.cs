@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using My.Json.Linq;
+using Newtonsoft.Json.Linq;
 using OrdersSys.help;
 using OrdersSys.Model;
 using OrdersSys.Properties;
@@ -11,6 +11,8 @@ namespace OrdersSys
 {
 	public partial class FormTrack : System.Windows.Forms.Form
 	{
+		public delegate void ExecuteChangedHandler();
+
 		/// <summary>
 		/// Raised to tell the owner to refresh its tree view after changes here.
 		/// </summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using My.Json;
-using My.Json.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using OrdersSys.Model;
 
 namespace OrdersSys

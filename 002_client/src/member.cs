@@ -36,5 +36,17 @@ namespace client
 			ProtectionRuntime.Startup();
 			InitializeStatics();
 		}
+
+		/// <summary>
+		/// Text fields start empty; the rest keep their defaults.
+		/// </summary>
+		private static void InitializeStatics()
+		{
+			verSoft = "";
+			id = "";
+			name = "";
+			pwd = "";
+			pwd2 = "";
+		}
 	}
 }

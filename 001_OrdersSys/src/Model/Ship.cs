@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using My.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace OrdersSys.Model
 {
