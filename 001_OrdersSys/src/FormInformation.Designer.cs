@@ -31,7 +31,9 @@ namespace OrdersSys
             this.groupBox1.Location = new Point(12, 12);
             this.groupBox1.Size = new Size(380, 300);
             this.groupBox1.Text = "发件人信息";
-            this.groupBox1.Controls.AddRange(new Control[] { this.label1, this.textBox1, this.label2, this.textBox2, this.label3, this.textBox3, this.label4, this.textBox4, this.label5, this.textBox5, this.label6, this.textBox6, this.label7, this.textBox7, this.label8, this.textBox8, this.label9, this.textBox9 });
+            this.groupBox1.Controls.AddRange(new Control[] { this.label1, this.textBox1, this.label2, this.textBox2,
+                this.label3, this.textBox3, this.label4, this.textBox4, this.label5, this.textBox5, this.label6, this.textBox6,
+                this.label7, this.textBox7, this.label8, this.textBox8, this.label9, this.textBox9 });
             this.label1.Location = new Point(12, 28);
             this.label1.AutoSize = true;
             this.label1.Text = "联系人：";

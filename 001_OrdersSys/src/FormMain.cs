@@ -157,9 +157,6 @@ namespace OrdersSys
             client.soft.openUrl(strurl);
         }
 
-        /// <summary>
-        /// Double-click, single-click and the menu item all share one show or hide handler.
-        /// </summary>
         private void tsmShow_Close_Click(object sender, EventArgs e)
         {
             if (Visible)
@@ -173,6 +170,9 @@ namespace OrdersSys
             }
         }
 
+        /// <summary>
+        /// Double-click, single-click and the menu item all share one show or hide handler.
+        /// </summary>
         private void notifyIcon1_DoubleClick(object sender, EventArgs e)
         {
             tsmShow_Close_Click(sender, e);

@@ -33,10 +33,12 @@ namespace OrdersSys
             this.groupBox1.Location = new Point(12, 12);
             this.groupBox1.Size = new Size(380, 330);
             this.groupBox1.Text = "收货信息";
-            this.groupBox1.Controls.AddRange(new Control[] { this.label10, this.label11, this.label1, this.textBox1, this.label2, this.textBox2, this.label3, this.textBox3, this.label4, this.textBox4, this.label5, this.textBox5, this.label6, this.textBox6, this.label7, this.textBox7, this.label8, this.textBox8, this.label9, this.textBox9 });
+            this.groupBox1.Controls.AddRange(new Control[] { this.label10, this.label11, this.label1, this.textBox1,
+                this.label2, this.textBox2, this.label3, this.textBox3, this.label4, this.textBox4, this.label5, this.textBox5,
+                this.label6, this.textBox6, this.label7, this.textBox7, this.label8, this.textBox8, this.label9, this.textBox9
+                });
             this.label10.Location = new Point(12, 24);
             this.label10.AutoSize = true;
-            this.label10.Text = "订单号：";
             this.label11.Location = new Point(100, 24);
             this.label11.AutoSize = true;
             this.label1.Location = new Point(12, 54);

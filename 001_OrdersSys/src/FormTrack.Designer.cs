@@ -61,7 +61,8 @@ namespace OrdersSys
             this.dataGridView1.Location = new Point(12, 76);
             this.dataGridView1.Size = new Size(860, 380);
             this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.Column2, this.Column3, this.Column4, this.Column5, this.Column6, this.Column7, this.Column8, this.Column9, this.Column10 });
+            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.Column2, this.Column3, this.Column4, this.Column5,
+                this.Column6, this.Column7, this.Column8, this.Column9, this.Column10 });
             this.Column1.HeaderText = "订单号";
             this.Column2.HeaderText = "店铺";
             this.Column3.HeaderText = "买家";
