@@ -9,22 +9,8 @@ using OrdersSys.help;
 using Xunit;
 using static TestSupport;
 
-public class DialogJobTests : IDisposable
+public class DialogJobTests : MainWindowTest
 {
-    private readonly FormMain main;
-
-    public DialogJobTests()
-    {
-        ResetStore();
-        main = new FormMain();
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
-    }
-
     [Fact]
     public void DownSettingSetsOnlyTheCheckedShopsWithTheDateRange()
     {

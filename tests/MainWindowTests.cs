@@ -8,22 +8,8 @@ using OrdersSys;
 using Xunit;
 using static TestSupport;
 
-public class MainWindowTests : IDisposable
+public class MainWindowTests : MainWindowTest
 {
-    private readonly FormMain main;
-
-    public MainWindowTests()
-    {
-        ResetStore();
-        main = new FormMain();
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
-    }
-
     [Fact]
     public void StoreHasAColumnForEachOrderPropertyAndTheShopColumns()
     {

@@ -97,3 +97,23 @@ static class TestSupport
         return dialog;
     }
 }
+
+/// <summary>
+/// Each test starts from the test store with the main window shown, as Program.Main builds it.
+/// </summary>
+public abstract class MainWindowTest : IDisposable
+{
+    protected readonly FormMain main;
+
+    protected MainWindowTest()
+    {
+        TestSupport.ResetStore();
+        main = new FormMain();
+        main.Show();
+    }
+
+    public void Dispose()
+    {
+        main.Dispose();
+    }
+}
