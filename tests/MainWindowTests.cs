@@ -71,7 +71,7 @@ public class MainWindowTests : MainWindowTest
         timer.Tick += (s, e) =>
         {
             timer.Stop();
-            Get<ToolStripMenuItem>(runMain, "tsmAbout").PerformClick();
+            Get<ToolStripMenuItem>(runMain, "tsmExit").PerformClick();
             exited = !runMain.Visible;
             runMain.Close();
         };
@@ -97,7 +97,7 @@ public class MainWindowTests : MainWindowTest
             bool leftOpen;
             Form dialog = Dialog(opener.Value, d =>
             {
-                var refresh = d.GetType().GetField("IsExecuteRefreshTreeview");
+                var refresh = d.GetType().GetField("ExecuteRefreshGrid");
                 if (refresh != null)
                 {
                     AddOrder("new", "site");

@@ -19,7 +19,7 @@ namespace OrdersSys
         private Dictionary<string, Dictionary<string, string>> dicAllShop = new Dictionary<string, Dictionary<string, string>>();
         public delegate void ExecuteChangedHandler();
 
-        public DownSetting.ExecuteChangedHandler IsExecuteRefreshTreeview;
+        public ExecuteChangedHandler ExecuteRefreshGrid;
         private Button btnClose;
         private Label label1;
         private Label label2;

@@ -16,9 +16,9 @@ namespace OrdersSys
         public delegate void ExecuteChangedHandler();
 
         /// <summary>
-        /// Set by the opening form to refresh its tree view after shops change.
+        /// Set by the opening form to refresh its order grid after shops change.
         /// </summary>
-        public FormAddShop.ExecuteChangedHandler IsExecuteRefreshTreeview;
+        public ExecuteChangedHandler ExecuteRefreshGrid;
         private DataGridView dataGridView1;
         private GroupBox groupBox1;
         private Button button1;

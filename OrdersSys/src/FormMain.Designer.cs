@@ -60,7 +60,7 @@ namespace OrdersSys
             this.notifyIcon1 = new NotifyIcon(this.components);
             this.cmSys_Task = new ContextMenuStrip(this.components);
             this.tsmShow_Close = new ToolStripMenuItem();
-            this.tsmAbout = new ToolStripMenuItem();
+            this.tsmExit = new ToolStripMenuItem();
             this.cmSys_Task2 = new ContextMenuStrip(this.components);
             this.tsmShow_Close1 = new ToolStripMenuItem();
             this.timer1 = new Timer(this.components);
@@ -200,11 +200,11 @@ namespace OrdersSys
             this.notifyIcon1.Visible = true;
             this.notifyIcon1.Click += new System.EventHandler(this.notifyIcon1_Click);
             this.notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
-            this.cmSys_Task.Items.AddRange(new ToolStripItem[] { this.tsmShow_Close, this.tsmAbout });
+            this.cmSys_Task.Items.AddRange(new ToolStripItem[] { this.tsmShow_Close, this.tsmExit });
             this.tsmShow_Close.Text = "显示/隐藏";
             this.tsmShow_Close.Click += new System.EventHandler(this.tsmShow_Close_Click);
-            this.tsmAbout.Text = "退出";
-            this.tsmAbout.Click += new System.EventHandler(this.tsmAbout_Click);
+            this.tsmExit.Text = "退出";
+            this.tsmExit.Click += new System.EventHandler(this.tsmExit_Click);
             this.cmSys_Task2.Items.AddRange(new ToolStripItem[] { this.tsmShow_Close1 });
             this.tsmShow_Close1.Text = "隐藏到托盘";
             this.tsmShow_Close1.Click += new System.EventHandler(this.tsmShow_Close1_Click);

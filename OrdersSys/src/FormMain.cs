@@ -100,7 +100,7 @@ namespace OrdersSys
         private NotifyIcon notifyIcon1;
         private ContextMenuStrip cmSys_Task;
         private ToolStripMenuItem tsmShow_Close;
-        private ToolStripMenuItem tsmAbout;
+        private ToolStripMenuItem tsmExit;
         private Timer timer1;
         private Button btnShowMod;
         private Label label14;
@@ -197,9 +197,9 @@ namespace OrdersSys
         }
 
         /// <summary>
-        /// This menu item exits the whole application despite its name.
+        /// This menu item exits the whole application.
         /// </summary>
-        private void tsmAbout_Click(object sender, EventArgs e)
+        private void tsmExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
@@ -226,21 +226,21 @@ namespace OrdersSys
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             FormAddShop form = new FormAddShop();
-            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ExecuteRefreshGrid = RefreshGrid;
             form.ShowDialog(this);
         }
 
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             DownSetting form = new DownSetting();
-            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ExecuteRefreshGrid = RefreshGrid;
             form.ShowDialog(this);
         }
 
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             FormTrack form = new FormTrack();
-            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ExecuteRefreshGrid = RefreshGrid;
             form.ShowDialog(this);
         }
 
@@ -261,7 +261,7 @@ namespace OrdersSys
             FormOrdersUpdate form = new FormOrdersUpdate();
             form.siteid = dataGridView1.CurrentRow.Cells["SiteId"].Value.ToString();
             form.ordersid = dataGridView1.CurrentRow.Cells["OrdersId"].Value.ToString();
-            form.IsExecuteRefreshTreeview = RefreshGrid;
+            form.ExecuteRefreshGrid = RefreshGrid;
             form.ShowDialog(this);
         }
     }

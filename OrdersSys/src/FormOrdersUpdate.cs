@@ -35,9 +35,9 @@ namespace OrdersSys
         public delegate void ExecuteChangedHandler();
 
         /// <summary>
-        /// Set by the caller to be notified so its tree view can be refreshed.
+        /// Set by the caller to be notified so its order grid can be refreshed.
         /// </summary>
-        public FormOrdersUpdate.ExecuteChangedHandler IsExecuteRefreshTreeview;
+        public ExecuteChangedHandler ExecuteRefreshGrid;
         private IContainer components = null;
         /// <summary>
         /// siteid and ordersid identify the order being edited; both start empty and must be set

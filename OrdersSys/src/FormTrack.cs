@@ -14,9 +14,9 @@ namespace OrdersSys
 		public delegate void ExecuteChangedHandler();
 
 		/// <summary>
-		/// Raised to tell the owner to refresh its tree view after changes here.
+		/// Raised to tell the owner to refresh its order grid after changes here.
 		/// </summary>
-		public FormTrack.ExecuteChangedHandler IsExecuteRefreshTreeview;
+		public ExecuteChangedHandler ExecuteRefreshGrid;
 		private Button button1;
 		private Label label1;
 		private Label label2;
