@@ -12,7 +12,7 @@ namespace OrdersSys
         /// <summary>
         /// Shop data access shared by this form's handlers.
         /// </summary>
-        help.shopDao shopdao = new OrdersSys.help.shopDao();
+        shopDao shopdao = new shopDao();
         public delegate void ExecuteChangedHandler();
 
         /// <summary>

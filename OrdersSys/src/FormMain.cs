@@ -24,7 +24,7 @@ namespace OrdersSys
         /// <summary>
         /// Every shop's session cookies, keyed per shop, shared by all forms.
         /// </summary>
-        public static Dictionary<string, Model.myCook> allCooik;//全局存放店铺
+        public static Dictionary<string, myCook> allCookies;//全局存放店铺
 
         public static int total;
 
@@ -127,7 +127,7 @@ namespace OrdersSys
         public FormMain()
 		{
 			InitializeComponent();
-		    OrdersSys.help.shopDao shopDaocs = new help.shopDao();
+		    shopDao shopDaocs = new shopDao();
             shopDaocs.GetRefShopInfo(shopDaocs.getAllShop());
             SetShopName();
             RefreshGrid();
@@ -136,7 +136,7 @@ namespace OrdersSys
         private static void InitializeStatics()
         {
             ShopInfo = new Dictionary<string, Dictionary<string, string>>();
-            allCooik = new Dictionary<string, Model.myCook>();
+            allCookies = new Dictionary<string, myCook>();
             getCurrent = "";
         }
 

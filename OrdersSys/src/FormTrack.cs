@@ -42,7 +42,7 @@ namespace OrdersSys
         /// </summary>
         public JObject joTrack = new JObject();
 
-		private Model.Ship ship = new Model.Ship();
+		private Ship ship = new Ship();
 
 		private OrdersDao myDao = null;
 
