@@ -8,11 +8,11 @@ using Newtonsoft.Json.Linq;
 
 namespace OrdersSys
 {
+    /// <summary>
+    /// Form showing editable information in nine text boxes.
+    /// </summary>
     public partial class FormInformation : Form
     {
-        /// <summary>
-        /// Form showing editable information in nine text boxes.
-        /// </summary>
         private Button btnClose;
         private GroupBox groupBox1;
         private TextBox textBox1;

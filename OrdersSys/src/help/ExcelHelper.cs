@@ -47,14 +47,14 @@ namespace OrdersSys.help
 
                 // An open dialog, not a save dialog, so the chosen file is opened as an existing
                 // workbook below.
-                OpenFileDialog savefile = new OpenFileDialog();
-                savefile.DefaultExt = "xls";
-                savefile.Filter = "Excel文件|*.xls";
-                savefile.FileName = filedefaultname;
+                OpenFileDialog openfile = new OpenFileDialog();
+                openfile.DefaultExt = "xls";
+                openfile.Filter = "Excel文件|*.xls";
+                openfile.FileName = filedefaultname;
 
-                if (savefile.ShowDialog() == DialogResult.OK)
+                if (openfile.ShowDialog() == DialogResult.OK)
                 {
-                saveFileName = savefile.FileName;
+                saveFileName = openfile.FileName;
                
                 oXL = new Excel.ApplicationClass();
 

@@ -9,7 +9,7 @@ using OrdersSys.help;
 using Xunit;
 using static TestSupport;
 
-public class DialogJobTests : MainWindowTest
+public class DialogTests : MainWindowTest
 {
     [Fact]
     public void DownSettingSetsOnlyTheCheckedShopsWithTheDateRange()
