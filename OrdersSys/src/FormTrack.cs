@@ -9,7 +9,7 @@ using client;
 
 namespace OrdersSys
 {
-	public partial class FormTrack : System.Windows.Forms.Form
+	public partial class FormTrack : Form
 	{
 		public delegate void ExecuteChangedHandler();
 
